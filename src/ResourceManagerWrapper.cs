@@ -18,9 +18,10 @@ namespace Cars.I18n
         public string BaseName { get { return resourceManager.BaseName; } }
         /// <summary>
         /// Passes name and culture through unchanged, so culture fallback comes from
-        /// ResourceManager.
+        /// ResourceManager; a name that no resource set on that chain holds throws
+        /// MissingManifestResourceException, as the contract allows no null result.
         /// </summary>
-        public string GetString(string name, CultureInfo culture) { return resourceManager.GetString(name, culture); }
-        public object GetObject(string name, CultureInfo culture) { return resourceManager.GetObject(name, culture); }
+        public string GetString(string name, CultureInfo culture) { return resourceManager.GetString(name, culture) ?? throw new MissingManifestResourceException(name); }
+        public object GetObject(string name, CultureInfo culture) { return resourceManager.GetObject(name, culture) ?? throw new MissingManifestResourceException(name); }
     }
 }

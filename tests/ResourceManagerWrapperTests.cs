@@ -30,6 +30,16 @@ namespace Cars.I18n.Tests
             Assert.Equal("Bonjour", resources.GetObject("Greeting", new CultureInfo("fr")));
         }
 
+        /// <summary>
+        /// A name that no set on the chain holds throws, as the contract allows no null result.
+        /// </summary>
+        [Fact]
+        public void MissingNameThrows()
+        {
+            Assert.Throws<MissingManifestResourceException>(() => resources.GetString("Missing", new CultureInfo("fr")));
+            Assert.Throws<MissingManifestResourceException>(() => resources.GetObject("Missing", new CultureInfo("fr")));
+        }
+
         [Fact]
         public void BaseNameIsTheWrappedManagers()
         {
